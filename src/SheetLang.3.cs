@@ -1,5 +1,5 @@
 /*
- * Maps named hidden-object items to fixed positions in a 1255-slot array of Lang rows, so each
+ * Maps named hidden-object items to fixed positions in a 1067-row array of Lang rows, so each
  * item's localized entry is read through a property instead of an index. Each property is a plain
  * getter with a hardcoded index, which makes the row order the contract: shifting one row moves
  * the meaning of every name after it. The nested enumerator walks the same array from the first
@@ -13,12 +13,6 @@ namespace DataTypes
 {
 	public partial class SheetLang : IEnumerable
 	{
-		/// <summary>
-		/// Sized at 1255 so every hardcoded index below, the highest being 1066, lies inside the
-		/// array; all slots start as null, so a getter or the enumerator yields null for any slot
-		/// that has not been assigned.
-		/// </summary>
-		private Lang[] _rows = new Lang[1255];
 		
 		
 		/// <summary>
@@ -46,8 +40,8 @@ namespace DataTypes
 			}
 
 			/// <summary>
-			/// Advances only while another slot exists: with 1255 rows, idx climbs from -1 to 1254
-			/// over 1255 true results, then the next call returns false without moving, so further
+			/// Advances only while another slot exists: with 1067 rows, idx climbs from -1 to 1066
+			/// over 1067 true results, then the next call returns false without moving, so further
 			/// calls stay false and Current keeps returning the last row.
 			/// </summary>
 			public bool MoveNext()
@@ -78,6 +72,11 @@ namespace DataTypes
 				// and callers must cast each item to Lang themselves.
 				get { return t._rows[idx]; }
 			}
+		}
+
+		public IEnumerator GetEnumerator()
+		{
+			return new SheetEnumerator(this);
 		}
 
 		/// <summary>
@@ -325,8 +324,7 @@ namespace DataTypes
 		public Lang ho15_vip { get { return _rows[1002]; } }
 		/// <summary>
 		/// Rows 1003 to 1066 hold the 64 items of ho14, the largest block here; 1066 is the highest
-		/// index any getter in this list reads, so slots 1067 to 1254 are reached only through the
-		/// enumerator.
+		/// index any getter in this list reads, the last of the 1067 rows.
 		/// </summary>
 		public Lang ho14_baguet { get { return _rows[1003]; } }
 		public Lang ho14_beetle { get { return _rows[1004]; } }
