@@ -220,10 +220,10 @@ namespace DataTypes
                 new Lang("puzzle_5_word_18", "aguascalientes", "aguascalientes", "aguascalientes", "aguascalientes", "aguascalientes"),
                 new Lang("puzzle_5_word_20", "hermosillo", "hermosillo", "hermosillo", "hermosillo", "hermosillo"),
                 new Lang("puzzle_5_word_21", "saltillo", "saltillo", "saltillo", "saltillo", "saltillo"),
-                new Lang("puzzle_5_word_18", "mexicali", "mexicali", "mexicali", "mexicali", "mexicali"),
+                new Lang("puzzle_5_word_3", "mexicali", "mexicali", "mexicali", "mexicali", "mexicali"),
                 new Lang("puzzle_5_word_19", "guadalupe", "guadalupe", "guadalupe", "guadalupe", "guadalupe"),
-                new Lang("puzzle_5_word_20", "acapulco", "acapulco", "acapulco", "acapulco", "acapulco"),
-                new Lang("puzzle_5_word_21", "tlalnepantla", "tlalnepantla", "tlalnepantla", "tlalnepantla", "tlalnepantla"),
+                new Lang("puzzle_5_word_4", "acapulco", "acapulco", "acapulco", "acapulco", "acapulco"),
+                new Lang("puzzle_5_word_6", "tlalnepantla", "tlalnepantla", "tlalnepantla", "tlalnepantla", "tlalnepantla"),
                 new Lang("puzzle_5_word_22", "cancun", "cancun", "cancun", "cancun", "cancun"),
 
                 //17

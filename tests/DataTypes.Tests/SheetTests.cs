@@ -60,6 +60,8 @@ namespace DataTypes.Tests
 			Assert.Equal("Невероятно!", intro.value);
 			Assert.Equal("Was für ein Zufall!", intro.de);
 			Assert.Same(lang.ho14_yogasymbol, rows[rows.Count - 1]);
+			Assert.Equal(rows.Count, new HashSet<string>(rows.ConvertAll(row => row.id)).Count);
+			Assert.Equal("mexicali", rows.Find(row => row.id == "puzzle_5_word_3").en);
 		}
 	}
 	
