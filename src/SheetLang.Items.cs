@@ -22,7 +22,7 @@ namespace DataTypes
 		/// </summary>
 		private class SheetEnumerator : IEnumerator
 		{
-			private SheetLang t;
+			private SheetLang sheet;
 			/// <summary>
 			/// Starts at -1, one before the first row, as IEnumerator expects; MoveNext must be
 			/// called before Current, otherwise Current reads _rows[-1] and throws
@@ -34,9 +34,9 @@ namespace DataTypes
 			/// Keeps only a reference to the sheet; no copy of the rows is taken, so the walk sees
 			/// the array contents as they are at each step.
 			/// </summary>
-			public SheetEnumerator(SheetLang t)
+			public SheetEnumerator(SheetLang sheet)
 			{
-				this.t = t;
+				this.sheet = sheet;
 			}
 
 			/// <summary>
@@ -46,7 +46,7 @@ namespace DataTypes
 			/// </summary>
 			public bool MoveNext()
 			{
-				if (idx < t._rows.Length - 1)
+				if (idx < sheet._rows.Length - 1)
 				{ 
 					// Incremented before returning true so that Current already points at the new
 					// row when the caller reads it.
@@ -70,7 +70,7 @@ namespace DataTypes
 			{
 				// Returned as object with no null check, so unfilled slots come through as null
 				// and callers must cast each item to Lang themselves.
-				get { return t._rows[idx]; }
+				get { return sheet._rows[idx]; }
 			}
 		}
 

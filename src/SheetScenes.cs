@@ -71,12 +71,12 @@ namespace DataTypes
 		
 		private class SheetEnumerator : IEnumerator
 		{
-			private SheetScenes t;
+			private SheetScenes sheet;
 			private int idx = -1;
 
-			public SheetEnumerator(SheetScenes t)
+			public SheetEnumerator(SheetScenes sheet)
 			{
-				this.t = t;
+				this.sheet = sheet;
 			}
 
 			/// <summary>
@@ -85,7 +85,7 @@ namespace DataTypes
 			/// </summary>
 			public bool MoveNext()
 			{
-				if (idx < t._rows.Length - 1)
+				if (idx < sheet._rows.Length - 1)
 				{ 
 					idx++;
 					return true;
@@ -101,7 +101,7 @@ namespace DataTypes
 
 			public object Current
 			{
-				get { return t._rows[idx]; }
+				get { return sheet._rows[idx]; }
 			}
 		}
 
